@@ -1,5 +1,6 @@
 using System;
 using Jalmevo.TTC.Reglament.BE;
+using ReglamentDefinition = Jalmevo.TTC.Reglament.BE.ReglamentDefinition;
 
 namespace RalleTro.TTC.DocFlow.BE
 {

@@ -4,12 +4,6 @@ using Jalmevo.Shared.Exceptions;
 
 namespace RalleTro.TTC.DocFlow.BE.Exceptions
 {
-    namespace RalleTro.TTC.DocFlow.BE.Exceptions
-    {
-        /// <summary>
-        /// Because of the nested namespace declaration, the full name of this type repeats its
-        /// namespace path twice.
-        /// </summary>
         [Serializable]
         public class NegotiationException : TtcException
         {
@@ -31,5 +25,4 @@ namespace RalleTro.TTC.DocFlow.BE.Exceptions
                 : base(info, context)
             { }
         }
-    }
 }

@@ -1,0 +1,6 @@
+namespace RalleTro.TTC.DocFlow.BE.Contracts
+{
+    public interface IPackageDeliveryMessageAppContract
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RalleTro.TTC.DocFlow.BE
+{
+    public enum DocumentVisualizationTypes
+    {
+        Default
+    }
+}

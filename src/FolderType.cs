@@ -1,0 +1,6 @@
+namespace RalleTro.TTC.DocFlow.BE
+{
+    public enum FolderType
+    {
+    }
+}

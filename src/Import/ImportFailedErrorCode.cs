@@ -1,0 +1,6 @@
+namespace RalleTro.TTC.DocFlow.BE.Import
+{
+    public enum ImportFailedErrorCode
+    {
+    }
+}

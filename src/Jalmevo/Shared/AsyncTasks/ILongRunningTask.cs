@@ -1,0 +1,6 @@
+namespace Jalmevo.Shared.AsyncTasks
+{
+    public interface ILongRunningTask
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalmevo.Shared.Contracts
+{
+    public enum SignatureOwner
+    {
+        User
+    }
+}

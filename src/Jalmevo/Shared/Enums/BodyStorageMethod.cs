@@ -1,0 +1,6 @@
+namespace Jalmevo.Shared.Enums
+{
+    public enum BodyStorageMethod
+    {
+    }
+}

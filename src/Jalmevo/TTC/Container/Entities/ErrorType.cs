@@ -1,0 +1,6 @@
+namespace Jalmevo.TTC.Container.Entities
+{
+    public enum ErrorType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalmevo.TTC.Reglament.BE
+{
+    public interface IDocflowAction
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalmevo.TTC.Reglament.BE.ReglamentDefinition
+{
+    public enum DocumentActionType
+    {
+        Accept,
+        Reject
+    }
+}

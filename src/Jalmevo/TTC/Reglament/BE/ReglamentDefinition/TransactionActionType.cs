@@ -1,0 +1,9 @@
+namespace Jalmevo.TTC.Reglament.BE.ReglamentDefinition
+{
+    public enum TransactionActionType
+    {
+        None,
+        Accepted,
+        Denied
+    }
+}

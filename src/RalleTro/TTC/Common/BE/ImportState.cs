@@ -1,0 +1,6 @@
+namespace RalleTro.TTC.Common.BE
+{
+    public enum ImportState
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace RalleTro.TTC.Common
+{
+    [DataContract]
+    public class JalmevoApiUserSettings
+    {
+    }
+}

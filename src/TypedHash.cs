@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace RalleTro.TTC.DocFlow.BE
+{
+    [DataContract]
+    public class TypedHash
+    {
+    }
+}
