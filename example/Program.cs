@@ -1,8 +1,10 @@
 using System;
+using System.Linq;
 using RalleTro.TTC.DocFlow.BE;
 using RalleTro.TTC.DocFlow.BE.Annotations;
 using RalleTro.TTC.DocFlow.BE.DocumentAction;
 using Jalmevo.TTC.Reglament.BE.ReglamentDefinition;
+using SqlServerStandIn;
 
 namespace Example
 {
@@ -33,6 +35,21 @@ namespace Example
             foreach (PackageStatus status in Enum.GetValues(typeof(PackageStatus)))
             {
                 Console.WriteLine("Activities of {0}: {1}", status, status.GetPotentialDocumentActivities());
+            }
+
+            if (args.Length == 0) return;
+            var docTypes = new CategoriezedDocTypes();
+            using (var context = new StoredProceduresCallersDataContext(new SqlServerStandInConnection(args[0])))
+            {
+                foreach (var category in context.p_document_category_select_all().ToList())
+                {
+                    docTypes.Categories.Add(new CategoriezedDocTypes.Category { CategoryName = category.name, CategoryData = category,
+                        DocTypes = context.GetAllDocumentTypesByCategoryId(false, category.id).ToList() });
+                }
+            }
+            foreach (var category in docTypes.Categories)
+            {
+                Console.WriteLine("Category {0}: {1}", category.CategoryName, string.Join(", ", category.DocTypes.Select(t => t.name)));
             }
         }
     }
