@@ -21,8 +21,8 @@ namespace Example
             var chain = new PackageChain { AccountingKind = AccountingKind.Primary, AccountingYear = 2026, AccountingPeriodDescription = "1-ый квартал" };
             Console.WriteLine("Chain period: " + chain.AccountingPeriodLabel);
 
-            Console.WriteLine("Image type 'ENCRYPTED': {0}, unique {1}",
-                PackageImageType.GetImageType("ENCRYPTED"), PackageImageType.GetImageType("ENCRYPTED").IsUnique);
+            var imageType = PackageImageType.GetImageType("ENCRYPTED");
+            Console.WriteLine("Image type 'ENCRYPTED': {0}, unique {1}", imageType, imageType.IsUnique);
 
             var action = new DocumentAction { InternalIdentifier = Guid.NewGuid(), Comment = "Принято", ActionType = DocumentActionType.Accept };
             byte[] xml = action.Serialize();
