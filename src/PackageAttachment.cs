@@ -66,8 +66,10 @@ namespace RalleTro.TTC.DocFlow.BE
         {
           return null;
         }
-        var sha = new SHA1CryptoServiceProvider();
-        _hash = sha.ComputeHash(Body);
+        using (var sha = new SHA1CryptoServiceProvider())
+        {
+          _hash = sha.ComputeHash(Body);
+        }
         return _hash;
       }
       set

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Web;
 using System.Text;
 
 namespace RalleTro.TTC.DocFlow.BE
@@ -49,11 +50,11 @@ namespace RalleTro.TTC.DocFlow.BE
         public string PackageChainsToHtmlList()
         {
             StringBuilder sb = new StringBuilder();
-            // An empty list still produces "<ul></ul>". Subjects are appended exactly as stored.
+            // An empty list still produces "<ul></ul>". Subjects are HTML-encoded.
             sb.Append("<ul>");
             foreach (PackageChain packageChain in PackageChains)
             {
-                sb.Append("<li>").Append(packageChain.FirstSubject).Append("</li>");
+                sb.Append("<li>").Append(HttpUtility.HtmlEncode(packageChain.FirstSubject)).Append("</li>");
             }
             sb.Append("</ul>");
             return sb.ToString();

@@ -21,6 +21,13 @@ namespace RalleTro.TTC.DocFlow.BE.Exceptions
     protected TrsException(SerializationInfo info, StreamingContext context)
       : base(info, context)
     {
+      _trsInteractionLog = info.GetString("TrsInteractionLog");
+    }
+
+    public override void GetObjectData(SerializationInfo info, StreamingContext context)
+    {
+      base.GetObjectData(info, context);
+      info.AddValue("TrsInteractionLog", _trsInteractionLog);
     }
 
     /// <summary>

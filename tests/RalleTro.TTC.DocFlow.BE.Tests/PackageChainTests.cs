@@ -59,6 +59,9 @@ namespace RalleTro.TTC.DocFlow.BE.Tests
 
             Assert.Equal("A, B", collection.PackageChainsToString());
             Assert.Equal("<ul><li>A</li><li>B</li></ul>", collection.PackageChainsToHtmlList());
+
+            collection.PackageChains.Add(new PackageChain { FirstSubject = "<b>Отчет & план</b>" });
+            Assert.Equal("<ul><li>A</li><li>B</li><li>&lt;b&gt;Отчет &amp; план&lt;/b&gt;</li></ul>", collection.PackageChainsToHtmlList());
         }
     }
 }
