@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Web;
 using System.Text;
+using System.Web;
 
 namespace RalleTro.TTC.DocFlow.BE
 {
